@@ -12,6 +12,7 @@ var hovered = new GameObject();
 hovered.AddComponent<UISprite>();
 UICamera.hoveredObject = hovered;
 game.SendMessage("Update");
+MonoBehaviour.print("UIButton added");
 hovered.AddComponent<UIButton>();
 game.SendMessage("Update");
 UICamera.hoveredObject = null;
